@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 
 // Does Unity's part of loading the scene: builds what TempGameManager's public fields point to, with blank
@@ -43,6 +44,12 @@ public static class ExampleScene
     public static GameObject Field(TempGameManager manager, string name)
     {
         return (GameObject)typeof(TempGameManager).GetField(name).GetValue(manager);
+    }
+
+    public static string[] ActiveNames(TempGameManager manager, string prefix, int count)
+    {
+        return Enumerable.Range(1, count).Select(i => prefix + i)
+            .Where(name => Field(manager, name).activeInHierarchy).ToArray();
     }
 
     public static string Path(Transform transform)

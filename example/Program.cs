@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using UnityEngine;
 
 // The start: does Unity's part for one level. The level menu stores the chosen level, Unity loads the scene
@@ -10,8 +9,7 @@ manager.SendMessage("Awake");
 manager.SendMessage("Start");
 Time.Advance(3);
 
-string[] levels = Enumerable.Range(1, 16).Select(i => "Level_" + i)
-    .Where(name => ExampleScene.Field(manager, name).activeInHierarchy).ToArray();
+string[] levels = ExampleScene.ActiveNames(manager, "Level_", 16);
 Console.WriteLine("Active levels: " + (levels.Length == 0 ? "none, no level is active" : string.Join(", ", levels)));
 int staticColliders = 0;
 for (int i = 1; i <= 4; i++)

@@ -15,12 +15,6 @@ public class TempGameManagerTests
         return manager;
     }
 
-    private static string[] ActiveNames(TempGameManager manager, string prefix, int count)
-    {
-        return Enumerable.Range(1, count).Select(i => prefix + i)
-            .Where(name => ExampleScene.Field(manager, name).activeInHierarchy).ToArray();
-    }
-
     [Fact]
     public void EachLevelSetsUpItsEnvironmentPositionAndSkybox()
     {
@@ -32,8 +26,8 @@ public class TempGameManagerTests
             TempGameManager manager = StartLevel(level);
             int env = envs[level - 1];
 
-            Assert.Equal(new[] { "Level_" + level }, ActiveNames(manager, "Level_", 16));
-            Assert.Equal(new[] { "Env" + env }, ActiveNames(manager, "Env", 4));
+            Assert.Equal(new[] { "Level_" + level }, ExampleScene.ActiveNames(manager, "Level_", 16));
+            Assert.Equal(new[] { "Env" + env }, ExampleScene.ActiveNames(manager, "Env", 4));
             string copyParent = env == 1 ? "Env1/Env1Parent" : "Env" + env;
             Assert.Contains(copyParent + "/InstantiateEnv" + env + "(Clone)/Rock",
                 ExampleScene.Field(manager, "Env" + env).GetComponentsInChildren<MeshCollider>().Select(collider => ExampleScene.Path(collider.transform)));
@@ -49,8 +43,8 @@ public class TempGameManagerTests
     {
         TempGameManager manager = StartLevel(17);
 
-        Assert.Empty(ActiveNames(manager, "Level_", 16));
-        Assert.Empty(ActiveNames(manager, "Env", 4));
+        Assert.Empty(ExampleScene.ActiveNames(manager, "Level_", 16));
+        Assert.Empty(ExampleScene.ActiveNames(manager, "Env", 4));
         Assert.All(Enumerable.Range(1, 4), i => Assert.Single(ExampleScene.Field(manager, "Env" + i).GetComponentsInChildren<MeshCollider>()));
         Assert.NotNull(manager.Control.transform.parent);
         Assert.Null(RenderSettings.skybox);
