@@ -19,7 +19,7 @@ public class TempGameManagerTests
     public void EachLevelSetsUpItsEnvironmentPositionAndSkybox()
     {
         int[] envs = { 1, 1, 2, 3, 4, 1, 2, 4, 3, 1, 2, 3, 4, 1, 2, 4 };
-        int[] positions = { 0, 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 2, 11, 12, 13, 14 };
+        int[] positions = { 0, 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14 };
         int[] skyboxes = { 0, 0, 3, 2, 1, 0, 3, 1, 2, 0, 3, 2, 1, 0, 3, 1 };
         for (int level = 1; level <= 16; level++)
         {

@@ -248,7 +248,7 @@ public class TempGameManager : MonoBehaviour
             ActivateLevel();
             cameraObj.transform.parent = null;
             Control.transform.parent = null;
-            Control.transform.localPosition = Player_Positions_AcordToLevel[2];
+            Control.transform.localPosition = Player_Positions_AcordToLevel[10];
             RenderSettings.skybox = Skybox_According_To_Level[2];
         }
 
