@@ -307,7 +307,7 @@ public class TempGameManager : MonoBehaviour
 
     void Env1Instantiation()
     {
-        GameObject Env = Instantiate(InstantiateEnv1, new Vector3(0, 0, 0), this.transform.rotation);
+        GameObject Env = Instantiate(InstantiateEnv1, Vector3.zero, this.transform.rotation);
         Env.transform.parent = Env1Parent.transform;
         Env.transform.localPosition = Vector3.zero;
         Env.transform.localEulerAngles = Vector3.zero;
@@ -316,7 +316,7 @@ public class TempGameManager : MonoBehaviour
 
     void Env2Instantiation()
     {
-        GameObject Env = Instantiate(InstantiateEnv2, new Vector3(0, 0, 0), this.transform.rotation);
+        GameObject Env = Instantiate(InstantiateEnv2, Vector3.zero, this.transform.rotation);
         Env.transform.parent = Env2.transform;
         Env.transform.localPosition = Vector3.zero;
         Env.transform.localEulerAngles = Vector3.zero;
@@ -325,7 +325,7 @@ public class TempGameManager : MonoBehaviour
 
     void Env3Instantiation()
     {
-        GameObject Env = Instantiate(InstantiateEnv3, new Vector3(0, 0, 0), this.transform.rotation);
+        GameObject Env = Instantiate(InstantiateEnv3, Vector3.zero, this.transform.rotation);
         Env.transform.parent = Env3.transform;
         Env.transform.localPosition = Vector3.zero;
         Env.transform.localEulerAngles = Vector3.zero;
@@ -334,7 +334,7 @@ public class TempGameManager : MonoBehaviour
 
     void Env4Instantiation()
     {
-        GameObject Env = Instantiate(InstantiateEnv4, new Vector3(0, 0, 0), this.transform.rotation);
+        GameObject Env = Instantiate(InstantiateEnv4, Vector3.zero, this.transform.rotation);
         Env.transform.parent = Env4.transform;
         Env.transform.localPosition = Vector3.zero;
         Env.transform.localEulerAngles = Vector3.zero;
