@@ -26,6 +26,11 @@ namespace UnityEngine
             get { return new Vector3(0, 0, 0); }
         }
 
+        public static Vector3 one
+        {
+            get { return new Vector3(1, 1, 1); }
+        }
+
         public override string ToString()
         {
             return "(" + x + ", " + y + ", " + z + ")";
@@ -142,7 +147,7 @@ namespace UnityEngine
     {
         public Vector3 localPosition;
         public Vector3 localEulerAngles;
-        public Vector3 localScale = new Vector3(1, 1, 1);
+        public Vector3 localScale = Vector3.one;
         public Quaternion rotation;
         internal readonly List<Transform> children = new List<Transform>();
         private Transform parentTransform;

@@ -311,7 +311,7 @@ public class TempGameManager : MonoBehaviour
         Env.transform.parent = Env1Parent.transform;
         Env.transform.localPosition = Vector3.zero;
         Env.transform.localEulerAngles = Vector3.zero;
-        Env.transform.localScale = new Vector3(1, 1, 1);
+        Env.transform.localScale = Vector3.one;
     }
 
     void Env2Instantiation()
@@ -320,7 +320,7 @@ public class TempGameManager : MonoBehaviour
         Env.transform.parent = Env2.transform;
         Env.transform.localPosition = Vector3.zero;
         Env.transform.localEulerAngles = Vector3.zero;
-        Env.transform.localScale = new Vector3(1, 1, 1);
+        Env.transform.localScale = Vector3.one;
     }
 
     void Env3Instantiation()
@@ -329,7 +329,7 @@ public class TempGameManager : MonoBehaviour
         Env.transform.parent = Env3.transform;
         Env.transform.localPosition = Vector3.zero;
         Env.transform.localEulerAngles = Vector3.zero;
-        Env.transform.localScale = new Vector3(1, 1, 1);
+        Env.transform.localScale = Vector3.one;
     }
 
     void Env4Instantiation()
@@ -338,7 +338,7 @@ public class TempGameManager : MonoBehaviour
         Env.transform.parent = Env4.transform;
         Env.transform.localPosition = Vector3.zero;
         Env.transform.localEulerAngles = Vector3.zero;
-        Env.transform.localScale = new Vector3(1, 1, 1);
+        Env.transform.localScale = Vector3.one;
     }
 
     void ActivateLevel()
